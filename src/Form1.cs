@@ -144,7 +144,7 @@ namespace FrameCaptureViewer
 		/// <summary>
 		/// Table entries below this index belong to LV5800_VERSION and LV5770_VERSION files.
 		/// </summary>
-		private int TABLE_LEN = 275;
+		private int TABLE_LEN = 151;
 		/// <summary>
 		/// Each load replaces this buffer, one m_dataSize block per link.
 		/// </summary>
@@ -152,7 +152,7 @@ namespace FrameCaptureViewer
 		public int m_DlinkNumber;
 		public int m_QlinkNumber;
 		public int m_cellWidth = 60;
-		public int m_cellHeight = 16;
+		public int m_cellHeight = 20;
 		public int m_index;
 		/// <summary>
 		/// All decoders treat this as one link's block size. HD dual types hold the doubled value.
@@ -190,10 +190,10 @@ namespace FrameCaptureViewer
 		public bool m_exportDec = true;
 		public int m_idx_fontsize;
 		/// <summary>
-		/// This default stays when no family is named Arial, so it must be a valid
-		/// FontFamily.Families index.
+		/// This default stays when no family is named Arial: the index of the generic sans serif
+		/// family in FontFamily.Families.
 		/// </summary>
-		public int m_idx_fontname = 154;
+		public int m_idx_fontname = Array.FindIndex(FontFamily.Families, f => f.Name == FontFamily.GenericSansSerif.Name);
 		public int m_idx_errdetection = 2;
 		public int m_idx_head_txt;
 		public int m_idx_head_b1 = 1;
@@ -261,7 +261,7 @@ namespace FrameCaptureViewer
 						// The cell size is reset after the rebuild, so the initDataGridView call
 						// below applies it.
 						m_cellWidth = 60;
-						m_cellHeight = 15;
+						m_cellHeight = 20;
 					}
 				}
 				finally
@@ -284,10 +284,10 @@ namespace FrameCaptureViewer
 		private int initDataGridView(int x, int y)
 		{
 			// クリア
-			dataGridView1.ColumnCount = 0;
+			dataGridView1.RowCount = 0;
 			// The counts are cleared first, so the new counts recreate every column and
 			// ColumnAdded applies the current width and colors.
-			dataGridView1.RowCount = 0;
+			dataGridView1.ColumnCount = 0;
 
 			dataGridView1.Size = new System.Drawing.Size(x,y);
 			dataGridView1.RowHeadersWidth = m_cellWidth;
@@ -843,7 +843,10 @@ namespace FrameCaptureViewer
 							if (val == getdata)
 							{
 								cellSelect(false, row, column);
-								// param is 1-based.
+								// line is the 0-based grid line and sample the column, as in errSearch. param
+								// is 1-based.
+								line = row / paramNum;
+								sample = column;
 								param = (row % paramNum) + 1;
 								return 0;
 							}
@@ -885,6 +888,8 @@ namespace FrameCaptureViewer
 							if (val == getdata)
 							{
 								cellSelect(false, row, column);
+								line = column / paramNum;
+								sample = row;
 								param = (column % paramNum) + 1;
 								return 0;
 							}
@@ -934,6 +939,8 @@ namespace FrameCaptureViewer
 							if (val == getdata)
 							{
 								cellSelect(false, row, column);
+								line = row / paramNum;
+								sample = column;
 								param = (row % paramNum) + 1;
 								return 0;
 							}
@@ -976,6 +983,8 @@ namespace FrameCaptureViewer
 							if (val == getdata)
 							{
 								cellSelect(false, row, column);
+								line = column / paramNum;
+								sample = row;
 								param = (column % paramNum) + 1;
 								return 0;
 							}
@@ -1211,13 +1220,13 @@ namespace FrameCaptureViewer
 			{
 				// In normal mode line is a grid row (lineMAX * paramNum rows) and sample a column.
 				// Swapped mode exchanges them.
-				if (line < 0 || Info.getLineMAX(m_index,m_version,true)*paramNum < line)
+				if (line < 0 || Info.getLineMAX(m_index,m_version,true)*paramNum <= line)
 				{
 					MessageBox.Show("Input Line Range[1 - " + Info.getLineMAX(m_index,m_version,true).ToString() + "]",
 									WINDOWS_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					return;
 				}
-				if (sample < 0 || Info.getSampleMAX(m_display,m_index) < sample)
+				if (sample < 0 || Info.getSampleMAX(m_display,m_index) <= sample)
 				{
 					MessageBox.Show("Input Sample Range[0 - " + (Info.getSampleMAX(m_display,m_index)-1).ToString() + "]",
 									WINDOWS_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1226,13 +1235,13 @@ namespace FrameCaptureViewer
 			}
 			else
 			{
-				if (sample < 0 || Info.getLineMAX(m_index,m_version,true)*paramNum < sample)
+				if (sample < 0 || Info.getLineMAX(m_index,m_version,true)*paramNum <= sample)
 				{
-					MessageBox.Show("Input Sample Range[0 - " + (Info.getSampleMAX(m_display,m_index)-1).ToString() + "]",
+					MessageBox.Show("Input Line Range[1 - " + Info.getLineMAX(m_index,m_version,true).ToString() + "]",
 									WINDOWS_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					return;
 				}
-				if (line < 0 || Info.getSampleMAX(m_display,m_index) < line)
+				if (line < 0 || Info.getSampleMAX(m_display,m_index) <= line)
 				{
 					MessageBox.Show("Input Sample Range[0 - " + (Info.getSampleMAX(m_display,m_index)-1).ToString() + "]",
 									WINDOWS_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1766,9 +1775,9 @@ namespace FrameCaptureViewer
 				{
 					m_idx_fontname = dlg.m_idx_fontname;
 					m_idx_fontsize = dlg.m_idx_fontsize;
-					// Cell size follows the font size index. Example: index 3 gives 30 pixels high
+					// Cell size follows the font size index. Example: index 3 gives 35 pixels high
 					// and 90 wide.
-					m_cellHeight = 15 + m_idx_fontsize*5;
+					m_cellHeight = 20 + m_idx_fontsize*5;
 					m_cellWidth = 60 + m_idx_fontsize*10;
 					m_idx_head_txt = dlg.m_idx_head_txt;
 					m_idx_head_b1 = dlg.m_idx_head_b1;
@@ -1831,8 +1840,7 @@ namespace FrameCaptureViewer
 					else if ((TYPE_3GA_QUAD_YCBCR422_10BIT <= dlg.m_type && dlg.m_type <= TYPE_3GA_QUAD_XYZ444_12BIT) ||
 								(dlg.m_type == TYPE_QUAD_YCBCR422_10BIT) ||
 								(dlg.m_type == TYPE_6G_YCBCR422_10BIT) ||
-								(TYPE_12G_YCBCR422_10BIT <= dlg.m_type && dlg.m_type <= TYPE_12G_YCBCR422_12BIT) || 
-								(TYPE_12G_QUAD_YCBCR422_10BIT <= dlg.m_type && dlg.m_type <= TYPE_12G_QUAD_YCBCR444_10BIT))
+								(TYPE_12G_YCBCR422_10BIT <= dlg.m_type && dlg.m_type <= TYPE_12G_YCBCR422_12BIT))
 					{
 						// 3GA_QUAD
 						m_display_QUAD01 = dlg.m_display;
@@ -2279,7 +2287,7 @@ namespace FrameCaptureViewer
 			// an error when detection is on. Return codes: 0 value, 1 blank, 2-5 labels, 6 sample
 			// number, -1 error value.
 			int paramNum = Info.getParams(m_display,m_index);
-			int format = Info.getFormat(m_index);
+			uint format = Info.getFormat(m_index);
 			int sampleEAV = Info.getSampleEAV(m_display,m_index);
 			int sampleWidth = Info.getSampleMAX(m_display,m_index);
 			UInt16 tmpLink_A;

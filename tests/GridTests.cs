@@ -1,0 +1,121 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FrameCaptureViewer.Tests
+{
+	/// <summary>
+	/// One loaded capture with its grid built, as Form1_Load leaves it: an HD serial format of
+	/// 2200 samples and 1125 lines of 9 rows, with error bits on words 27 (sample 3) and 91
+	/// (sample 10).
+	/// </summary>
+	public class LoadedGrid : IDisposable
+	{
+		public Form1 Form;
+
+		public LoadedGrid()
+		{
+			string path = Ui.Capture("grid", 0x14, 0, 0x04C00A05, 200000, errors: new[] { 27, 91 });
+			Form = Ui.Run(() =>
+			{
+				Form1 form = Ui.NewForm();
+				Ui.Open(form, path);
+				Ui.Call(form, "initDataGridView", 642, 374);
+				return form;
+			});
+		}
+
+		public void Dispose()
+		{
+			Ui.Run(() => Form.Dispose());
+		}
+	}
+
+	public class GridTests : IClassFixture<LoadedGrid>
+	{
+		readonly Form1 form;
+
+		public GridTests(LoadedGrid grid)
+		{
+			form = grid.Form;
+		}
+
+		DataGridView Grid => Ui.Field<DataGridView>(form, "dataGridView1");
+
+		[Fact]
+		public void ExportWritesEveryGridRowInDecimalOrHex()
+		{
+			string path = Path.Combine(Path.GetTempPath(), "fcv-test-export.csv");
+			foreach (bool dec in new[] { true, false })
+			{
+				Ui.Run(() =>
+				{
+					form.m_exportDec = dec;
+					form.exportData(path);
+				});
+				string[] head = File.ReadLines(path).Take(2).ToArray();
+				Assert.StartsWith(dec ? "0000,0009,0018," : "000,009,012,", head[0]);
+				Assert.StartsWith(dec ? "0001,0010,0019," : "001,00A,013,", head[1]);
+				Assert.Equal(2200, head[0].Count(c => c == ','));
+				Assert.EndsWith(",", head[0]);
+				Assert.Equal(1125 * 9, File.ReadLines(path).Count());
+			}
+			File.Delete(path);
+		}
+
+		[Fact]
+		public void DataSearchFindsTheNextAndPreviousCellHoldingAValue()
+		{
+			Ui.Run(() =>
+			{
+				int line = -1, sample = -1, param = -1;
+				form.cellSelect(false, 0, 0);
+				// 0x123 is word 9 * 146 + 1: rows 1-8 of sample 146 in line 1.
+				Assert.Equal(0, form.dataSearch(0, 0x123, ref line, ref sample, ref param));
+				Assert.Equal(new[] { 0, 146, 2 }, new[] { line, sample, param });
+				Assert.Equal(1, Grid.CurrentCell.RowIndex);
+				Assert.Equal(146, Grid.CurrentCell.ColumnIndex);
+				Assert.Equal(0, form.dataSearch(0, 0x123, ref line, ref sample, ref param));
+				Assert.Equal(3, param);
+				Assert.Equal(0, form.dataSearch(1, 0x123, ref line, ref sample, ref param));
+				Assert.Equal(2, param);
+				// Nothing before it, and no 10-bit word holds 0x400.
+				Assert.Equal(-1, form.dataSearch(1, 0x123, ref line, ref sample, ref param));
+				Assert.Equal(-1, form.dataSearch(0, 0x400, ref line, ref sample, ref param));
+			});
+		}
+
+		[Fact]
+		public void ErrorSearchWalksFlaggedWordsOnlyWithDetectionOn()
+		{
+			Ui.Run(() =>
+			{
+				int line = -1, sample = -1;
+				form.m_errDetection = true;
+				form.cellSelect(false, 0, 0);
+				Assert.Equal(0, form.errSearch(0, ref line, ref sample));
+				Assert.Equal(new[] { 0, 3 }, new[] { line, sample });
+				form.cellSelect(false, 0, 100);
+				Assert.Equal(0, form.errSearch(1, ref line, ref sample));
+				Assert.Equal(new[] { 0, 10 }, new[] { line, sample });
+				Assert.Equal(8, Grid.CurrentCell.RowIndex);
+				form.m_errDetection = false;
+				form.cellSelect(false, 0, 0);
+				Assert.Equal(-1, form.errSearch(0, ref line, ref sample));
+			});
+		}
+
+		[Fact]
+		public void CellSelectMovesToTheLastLineAndSample()
+		{
+			Ui.Run(() =>
+			{
+				form.cellSelect(false, 1125 * 9 - 9, 2199);
+				Assert.Equal(1125 * 9 - 9, Grid.CurrentCell.RowIndex);
+				Assert.Equal(2199, Grid.CurrentCell.ColumnIndex);
+			});
+		}
+	}
+}
