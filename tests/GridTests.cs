@@ -14,10 +14,11 @@ namespace FrameCaptureViewer.Tests
 	public class LoadedGrid : IDisposable
 	{
 		public Form1 Form;
+		public string CapturePath;
 
 		public LoadedGrid()
 		{
-			string path = Ui.Capture("grid", 0x14, 0, 0x04C00A05, 200000, errors: new[] { 27, 91 });
+			string path = CapturePath = Ui.Capture("grid", 0x14, 0, 0x04C00A05, 200000, errors: new[] { 27, 91 });
 			Form = Ui.Run(() =>
 			{
 				Form1 form = Ui.NewForm();
@@ -36,33 +37,35 @@ namespace FrameCaptureViewer.Tests
 	public class GridTests : IClassFixture<LoadedGrid>
 	{
 		readonly Form1 form;
+		readonly string path;
 
 		public GridTests(LoadedGrid grid)
 		{
 			form = grid.Form;
+			path = grid.CapturePath;
 		}
 
-		DataGridView Grid => Ui.Field<DataGridView>(form, "dataGridView1");
+		static DataGridView Grid(Form1 f) => Ui.Field<DataGridView>(f, "dataGridView1");
 
 		[Fact]
 		public void ExportWritesEveryGridRowInDecimalOrHex()
 		{
-			string path = Path.Combine(Path.GetTempPath(), "fcv-test-export.csv");
+			string csv = Path.Combine(Path.GetTempPath(), "fcv-test-export.csv");
 			foreach (bool dec in new[] { true, false })
 			{
 				Ui.Run(() =>
 				{
 					form.m_exportDec = dec;
-					form.exportData(path);
+					form.exportData(csv);
 				});
-				string[] head = File.ReadLines(path).Take(2).ToArray();
+				string[] head = File.ReadLines(csv).Take(2).ToArray();
 				Assert.StartsWith(dec ? "0000,0009,0018," : "000,009,012,", head[0]);
 				Assert.StartsWith(dec ? "0001,0010,0019," : "001,00A,013,", head[1]);
 				Assert.Equal(2200, head[0].Count(c => c == ','));
 				Assert.EndsWith(",", head[0]);
-				Assert.Equal(1125 * 9, File.ReadLines(path).Count());
+				Assert.Equal(1125 * 9, File.ReadLines(csv).Count());
 			}
-			File.Delete(path);
+			File.Delete(csv);
 		}
 
 		[Fact]
@@ -75,8 +78,8 @@ namespace FrameCaptureViewer.Tests
 				// 0x123 is word 9 * 146 + 1: rows 1-8 of sample 146 in line 1.
 				Assert.Equal(0, form.dataSearch(0, 0x123, ref line, ref sample, ref param));
 				Assert.Equal(new[] { 0, 146, 2 }, new[] { line, sample, param });
-				Assert.Equal(1, Grid.CurrentCell.RowIndex);
-				Assert.Equal(146, Grid.CurrentCell.ColumnIndex);
+				Assert.Equal(1, Grid(form).CurrentCell.RowIndex);
+				Assert.Equal(146, Grid(form).CurrentCell.ColumnIndex);
 				Assert.Equal(0, form.dataSearch(0, 0x123, ref line, ref sample, ref param));
 				Assert.Equal(3, param);
 				Assert.Equal(0, form.dataSearch(1, 0x123, ref line, ref sample, ref param));
@@ -100,7 +103,7 @@ namespace FrameCaptureViewer.Tests
 				form.cellSelect(false, 0, 100);
 				Assert.Equal(0, form.errSearch(1, ref line, ref sample));
 				Assert.Equal(new[] { 0, 10 }, new[] { line, sample });
-				Assert.Equal(8, Grid.CurrentCell.RowIndex);
+				Assert.Equal(8, Grid(form).CurrentCell.RowIndex);
 				form.m_errDetection = false;
 				form.cellSelect(false, 0, 0);
 				Assert.Equal(-1, form.errSearch(0, ref line, ref sample));
@@ -108,13 +111,22 @@ namespace FrameCaptureViewer.Tests
 		}
 
 		[Fact]
-		public void CellSelectMovesToTheLastLineAndSample()
+		public void CellSelectMovesToTheLastLineAndSampleInBothOrientations()
 		{
 			Ui.Run(() =>
 			{
 				form.cellSelect(false, 1125 * 9 - 9, 2199);
-				Assert.Equal(1125 * 9 - 9, Grid.CurrentCell.RowIndex);
-				Assert.Equal(2199, Grid.CurrentCell.ColumnIndex);
+				Assert.Equal(1125 * 9 - 9, Grid(form).CurrentCell.RowIndex);
+				Assert.Equal(2199, Grid(form).CurrentCell.ColumnIndex);
+				// Swapped, lines run across columns and samples down rows.
+				Form1 swapped = Ui.NewForm();
+				Ui.Open(swapped, path);
+				swapped.m_lineSampleChange = true;
+				Ui.Call(swapped, "initDataGridView", 642, 374);
+				swapped.cellSelect(false, 2199, 1125 * 9 - 9);
+				Assert.Equal(2199, Grid(swapped).CurrentCell.RowIndex);
+				Assert.Equal(1125 * 9 - 9, Grid(swapped).CurrentCell.ColumnIndex);
+				swapped.Dispose();
 			});
 		}
 	}
