@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -173,7 +174,7 @@ namespace FrameCaptureViewer
                     // the last row of the page after it. Past the end, the selection clamps to the
                     // last row.
                     FirstDisplayedScrollingRowIndex += window_rows;
-                    CurrentCell = this[CurrentCell.ColumnIndex, FirstDisplayedScrollingRowIndex + window_rows - 1];
+                    CurrentCell = this[CurrentCell.ColumnIndex, Math.Min(FirstDisplayedScrollingRowIndex + window_rows - 1, RowCount - 1)];
                 }
                 else
                 {
@@ -288,7 +289,7 @@ namespace FrameCaptureViewer
                 if (ColumnCount > (FirstDisplayedScrollingColumnIndex + window_columns))
                 {
                     FirstDisplayedScrollingColumnIndex += window_columns;
-                    CurrentCell = this[FirstDisplayedScrollingColumnIndex + window_columns - 1, CurrentCell.RowIndex];
+                    CurrentCell = this[Math.Min(FirstDisplayedScrollingColumnIndex + window_columns - 1, ColumnCount - 1), CurrentCell.RowIndex];
                 }
                 else
                 {

@@ -284,6 +284,9 @@ namespace FrameCaptureViewer
 		private int initDataGridView(int x, int y)
 		{
 			// クリア
+			// Without a current cell the rows go at once: under Mono each removed row above it would
+			// move it and scan every cell.
+			dataGridView1.CurrentCell = null;
 			dataGridView1.RowCount = 0;
 			// The counts are cleared first, so the new counts recreate every column and
 			// ColumnAdded applies the current width and colors.
@@ -400,6 +403,14 @@ namespace FrameCaptureViewer
  			// count, 6-7 format code, 8-9 unused, 10-13 link/stream word, 14-63 an info block of
  			// which only bytes 0 and 18 are used. The payload starts at byte 64.
  			BinaryReader br = new BinaryReader(File.OpenRead(filepath));
+			// A file shorter than the 64-byte header is no capture file: the reads below would throw
+			// with the file still open.
+			if (br.BaseStream.Length < 64)
+			{
+				br.Close();
+				MessageBox.Show("Non Support File!", "Frame Capture Viwer", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return -1;
+			}
 			// The info block length is taken from TYPE_3GB_QUAD_YCBCR422_12BIT, which equals 50.
 			// Renumbering that type constant changes how many header bytes are read here and
 			// shifts the payload start.
@@ -676,8 +687,8 @@ namespace FrameCaptureViewer
 							link_num = 4;
 						}
 						// If the file is shorter than size, ReadBytes returns fewer bytes and the
-						// copy below throws when it indexes past them. The catch turns that into
-						// -1.
+						// copy below throws when it indexes past them. The catch tells the user
+						// and returns -1.
 						tmpdata = br.ReadBytes(size);
 						// data takes the size of all blocks, so every linkOffset + m_dataSize
 						// stays inside it.
@@ -728,6 +739,11 @@ namespace FrameCaptureViewer
 			catch
 			{
 				br.Close();
+				MessageBox.Show("File Read Error!", "Frame Capture Viwer", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				// The labels no longer describe the previous file, as for an unsupported one.
+				this.Text = "FrameCapture Viewer -[" + Path.GetFileName(filepath) + "]";
+				Label_format.Text = "Format : ";
+				Label_display.Text = "Display :";
 				return -1;
 			}
 			br.Close();
@@ -756,27 +772,34 @@ namespace FrameCaptureViewer
 			Encoding enc = Encoding.GetEncoding("Shift_JIS");
 			StreamWriter sw = new StreamWriter(path, false, enc);
 
-			for (int i=0;i<dataGridView1.Rows.Count;i++)
+			// The writer is closed even when a decoder throws, so the file is not left open.
+			try
 			{
-				for (int j=0;j<dataGridView1.Columns.Count;j++)
+				for (int i=0;i<dataGridView1.Rows.Count;i++)
 				{
-					int value = 0;
-					getCelldata(SignalType,j,i,ref value);
-					if (m_exportDec == true)
+					for (int j=0;j<dataGridView1.Columns.Count;j++)
 					{
-						// D4 fits the largest 12-bit value, 4095, and X3 fits 0xFFF.
-						tmp = value.ToString("D4");
+						int value = 0;
+						getCelldata(SignalType,j,i,ref value);
+						if (m_exportDec == true)
+						{
+							// D4 fits the largest 12-bit value, 4095, and X3 fits 0xFFF.
+							tmp = value.ToString("D4");
+						}
+						else
+						{
+							tmp = value.ToString("X3");
+						}
+						sw.Write(tmp);
+						sw.Write(',');
 					}
-					else
-					{
-						tmp = value.ToString("X3");
-					}
-					sw.Write(tmp);
-					sw.Write(',');
+					sw.Write("\r\n");
 				}
-				sw.Write("\r\n");
 			}
-			sw.Close();
+			finally
+			{
+				sw.Close();
+			}
 
 			return 0;
 		}
@@ -2004,6 +2027,9 @@ namespace FrameCaptureViewer
 
 					if (fileAnalize(m_filepath) != 0)
 					{
+						// The failed load has changed the state, so the grid is rebuilt for it as
+						// Form1_Load does.
+						updateWindow();
 						return;
 					}
 
@@ -2020,6 +2046,12 @@ namespace FrameCaptureViewer
 		// exportToolStripMenuItem_Click
 		private void exportToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			// BackgroundWorker refuses a second RunWorkerAsync while busy, so Export waits for the
+			// running export to end.
+			if (backgroundWorker_csv.IsBusy)
+			{
+				return;
+			}
 			SaveFileDialog sfd = new SaveFileDialog();
 			sfd.InitialDirectory = @"C:\";
 			sfd.Filter = "CSV ファイル|*.csv|すべてのファイル|*.*";
@@ -2033,8 +2065,6 @@ namespace FrameCaptureViewer
 
 				// Start
 				timer_progress.Start();
-				// BackgroundWorker refuses a second RunWorkerAsync while busy, so starting another
-				// export before this one ends throws.
 				backgroundWorker_csv.RunWorkerAsync(sfd.FileName);
 			}
 		}
@@ -2176,6 +2206,9 @@ namespace FrameCaptureViewer
 
 					if (fileAnalize(m_filepath) != 0)
 					{
+						// The failed load has changed the state, so the grid is rebuilt for it as
+						// Form1_Load does.
+						updateWindow();
 						return;
 					}
 
@@ -2678,7 +2711,9 @@ namespace FrameCaptureViewer
 			}
 
 			// サイズ制限
-			if (type == TYPE_3GB_DUAL_GBR444_10BIT ||
+			if (type == TYPE_3GA_DUAL_GBR444_10BIT ||
+				type == TYPE_3GA_DUAL_YCBCR444_10BIT ||
+				type == TYPE_3GB_DUAL_GBR444_10BIT ||
 				type == TYPE_3GB_DUAL_YCBCR444_10BIT ||
 				type == TYPE_3GB_QUAD_YCBCR444_10BIT ||
 				type == TYPE_3GB_QUAD_GBR444_10BIT)
@@ -2794,7 +2829,11 @@ namespace FrameCaptureViewer
 			}
 
 			// サイズ制限
-			if (type == TYPE_3GB_DUAL_YCBCR422_12BIT ||
+			if (type == TYPE_3GA_DUAL_YCBCR422_12BIT ||
+				type == TYPE_3GA_DUAL_YCBCR444_12BIT ||
+				type == TYPE_3GA_DUAL_GBR444_12BIT ||
+				type == TYPE_3GA_DUAL_XYZ444_12BIT ||
+				type == TYPE_3GB_DUAL_YCBCR422_12BIT ||
 				type == TYPE_3GB_DUAL_YCBCR444_12BIT ||
 				type == TYPE_3GB_DUAL_GBR444_12BIT ||
 				type == TYPE_3GB_DUAL_XYZ444_12BIT ||
@@ -3617,6 +3656,11 @@ namespace FrameCaptureViewer
 			// This closes the dialog opened by the export handler. waitDlg is set there before the
 			// worker starts.
 			waitDlg.Close();
+			// An exception in exportData leaves the CSV incomplete.
+			if (e.Error != null)
+			{
+				MessageBox.Show("Data Export Error.", WINDOWS_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
 		}
 		#endregion
 

@@ -413,7 +413,7 @@ namespace FrameCaptureViewer
 		/* SigName_Type11 テーブル 3GA BGBR444 10BIT　*/
 		private string[,] strSigName_Type11 =
 	{
-			{ "3GA G",	"3GA G", "3GA B" },
+			{ "3GA G",	"3GA B", "3GA R" },
 			{ "3GA G",	"3GA B", "3GA R" }
 	};
 
@@ -645,8 +645,8 @@ namespace FrameCaptureViewer
 			int @params;
 
 			// DISPLAY_BINARY shares the value 2 with DISPLAY_S1_BINARY, and the S1 serial and
-			// component values equal the plain ones. DISPLAY_S2_BINARY (5) and any unknown value
-			// fall to the default and read the first params column.
+			// component values equal the plain ones. Any unknown value falls to the default and
+			// reads the first params column.
 			switch (display)
 			{
 				case DISPLAY_SERIAL:
@@ -658,6 +658,7 @@ namespace FrameCaptureViewer
 					@params = Int32.Parse(table[index, IDX_PARAM_DISP2]);
 					break;
 				case DISPLAY_BINARY:
+				case DISPLAY_S2_BINARY:
 					@params = Int32.Parse(table[index, IDX_PARAM_DISP3]);
 					break;
 				default:
@@ -679,7 +680,7 @@ namespace FrameCaptureViewer
 		/// <summary>
 		/// display selects the row and line selects the column of a label table. The tables have 1,
 		/// 2 or 4 rows and always 3 columns, so an index outside that range throws
-		/// IndexOutOfRangeException. The Type13 table has one row, so only display 0 works for the
+		/// IndexOutOfRangeException. The Type13 table has one row, which serves every display of the
 		/// types mapped to it.
 		/// </summary>
 		public string getSignalTypeStr(int index, int display, int line)
@@ -781,7 +782,7 @@ namespace FrameCaptureViewer
 					str = strSigName_Type15[display, line];
 					break;
 				case TYPE_3GB_2MAP_10BIT:
-					str = strSigName_Type13[display, line];
+					str = strSigName_Type13[0, line];
 					break;
 				/* 3Ga&b DUAL */
 				case TYPE_3GA_DUAL_GBR444_12BIT:
@@ -821,7 +822,7 @@ namespace FrameCaptureViewer
 					str = strSigName_Type15[display, line];
 					break;
 				case TYPE_3GB_DS_DUAL_YCBCR422_10BIT:
-					str = strSigName_Type13[display, line];
+					str = strSigName_Type13[0, line];
 					break;
 				/* 3Ga&b QUAD */
 				case TYPE_3GA_QUAD_GBR444_12BIT:
@@ -872,7 +873,7 @@ namespace FrameCaptureViewer
 					str = strSigName_Type2[display, line];
 					break;
 				case TYPE_12G_DUAL_YCBCR422_10BIT:
-					str = strSigName_Type13[display, line];
+					str = strSigName_Type13[0, line];
 					break;
 				case TYPE_12G_GBR444_12BIT:
 				case TYPE_12G_QUAD_GBR444_12BIT:

@@ -1,6 +1,8 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -66,6 +68,13 @@ namespace FrameCaptureViewer.Tests
 				Assert.Equal(1125 * 9, File.ReadLines(csv).Count());
 			}
 			File.Delete(csv);
+			// An export that threw in the worker is reported when the worker ends.
+			Ui.Run(() =>
+			{
+				typeof(Form1).GetField("waitDlg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new FormWaitDlg());
+				RunWorkerCompletedEventArgs failed = new RunWorkerCompletedEventArgs(null, new IOException(), false);
+				Assert.Equal(Form1.WINDOWS_TITLE, Ui.Message(() => Ui.Call(form, "backgroundWorker_csv_RunWorkerCompleted", null, failed)));
+			});
 		}
 
 		[Fact]
@@ -118,6 +127,10 @@ namespace FrameCaptureViewer.Tests
 				form.cellSelect(false, 1125 * 9 - 9, 2199);
 				Assert.Equal(1125 * 9 - 9, Grid(form).CurrentCell.RowIndex);
 				Assert.Equal(2199, Grid(form).CurrentCell.ColumnIndex);
+				// One past the last row or sample is refused with a message, and the selection stays.
+				Assert.Equal(Form1.WINDOWS_TITLE, Ui.Message(() => form.cellSelect(false, 1125 * 9, 0)));
+				Assert.Equal(Form1.WINDOWS_TITLE, Ui.Message(() => form.cellSelect(false, 0, 2200)));
+				Assert.Equal(2199, Grid(form).CurrentCell.ColumnIndex);
 				// Swapped, lines run across columns and samples down rows.
 				Form1 swapped = Ui.NewForm();
 				Ui.Open(swapped, path);
@@ -127,6 +140,25 @@ namespace FrameCaptureViewer.Tests
 				Assert.Equal(2199, Grid(swapped).CurrentCell.RowIndex);
 				Assert.Equal(1125 * 9 - 9, Grid(swapped).CurrentCell.ColumnIndex);
 				swapped.Dispose();
+			});
+		}
+
+		[Fact]
+		public void PageDownAndPageRightNearTheEndStopAtTheLastRowAndColumn()
+		{
+			Ui.Run(() =>
+			{
+				DataGridView grid = Grid(form);
+				grid.CurrentCell = grid[grid.ColumnCount - 10, grid.RowCount - 10];
+				grid.FirstDisplayedScrollingRowIndex = grid.RowCount - 10;
+				grid.FirstDisplayedScrollingColumnIndex = grid.ColumnCount - 10;
+				// Less than two pages remain: the view moves a page, the selection to the last cell.
+				foreach (string move in new[] { "pageDown", "pageRight" })
+				{
+					grid.GetType().GetMethod(move, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, null);
+				}
+				Assert.Equal(grid.RowCount - 1, grid.CurrentCell.RowIndex);
+				Assert.Equal(grid.ColumnCount - 1, grid.CurrentCell.ColumnIndex);
 			});
 		}
 	}

@@ -91,7 +91,7 @@ namespace FrameCaptureViewer.Tests
 		/// <summary>
 		/// Hands the next modal dialog of type T to onShown once it is up (onShown closes it).
 		/// </summary>
-		public static void WhenShown<T>(Action<T> onShown) where T : Form
+		public static System.Windows.Forms.Timer WhenShown<T>(Action<T> onShown) where T : Form
 		{
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
 			timer.Interval = 100;
@@ -105,6 +105,20 @@ namespace FrameCaptureViewer.Tests
 				}
 			};
 			timer.Start();
+			return timer;
+		}
+
+		/// <summary>
+		/// Runs a and returns the caption of the message box it shows (closed at once), or null.
+		/// </summary>
+		public static string Message(Action a)
+		{
+			string caption = null;
+			using (WhenShown<Form>(box => { caption = box.Text; box.Close(); }))
+			{
+				a();
+			}
+			return caption;
 		}
 	}
 }
