@@ -284,8 +284,8 @@ namespace FrameCaptureViewer
 		private int initDataGridView(int x, int y)
 		{
 			// クリア
-			// Without a current cell the rows go at once: under Mono each removed row above it would
-			// move it and scan every cell.
+			// The current cell is dropped first: under Mono every removed row at or above it moves it
+			// up, and every move scans every cell.
 			dataGridView1.CurrentCell = null;
 			dataGridView1.RowCount = 0;
 			// The counts are cleared first, so the new counts recreate every column and
