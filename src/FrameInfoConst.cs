@@ -7,11 +7,11 @@ namespace FrameCaptureViewer
 	public partial class FrameInfoConst
 	{
 		/* 信号情報テーブルのカラム定義　*/
-		private const int IDX_PAYLOAD = 0;
 		/// <summary>
 		/// Column positions in each table row. IDX_MAX is the column count and is used to derive
 		/// the number of rows.
 		/// </summary>
+		private const int IDX_PAYLOAD = 0;
 		private const int IDX_FORMAT = 1;
 		private const int IDX_SMPLMAX = 2;
 		private const int IDX_SMPLEAV = 3;
@@ -503,37 +503,37 @@ namespace FrameCaptureViewer
 
 			switch (sigType)
 			{
-				case 1:	/* SIGNAL TYPE is SD-SDI（固定） */
-					// For type 1 the table holds the serial sample count. Every other view gets
-					// half of it, using integer division, so an odd count loses its remainder. For
-					// example, 2200 becomes 1100 and 2201 also becomes 1100.
+				case TYPE_SINGLE_SD:	/* SIGNAL TYPE is SD-SDI（固定） */
+					// For TYPE_SINGLE_SD the table holds the serial sample count. Every other view
+					// gets half of it, using integer division, so an odd count loses its remainder.
+					// For example, 2200 becomes 1100 and 2201 also becomes 1100.
 					sampleMAX = Int32.Parse(table[index, IDX_SMPLMAX]);
 					if (display != DISPLAY_SERIAL)
 					{
 						sampleMAX = sampleMAX / 2;
 					}
 					break;
-				case 10:	// INGLE HD SDI 3G-A
-				case 11:
-				case 12:
-				case 13:
-				case 14:
-				case 22:
-				case 39:
-				case 40:
-				case 41:
-				case 42:
-				case 43:
-				case 44:
-				case 55:
-				case 56:
-				case 57:
-				case 58:
-				case 59:
-				case 63:
-				case 64:
-				case 65:
-				case 66:
+				case TYPE_3GA_YCBCR422_12BIT:	// INGLE HD SDI 3G-A
+				case TYPE_3GA_YCBCR444_10BIT:
+				case TYPE_3GA_YCBCR444_12BIT:
+				case TYPE_3GA_GBR444_10BIT:
+				case TYPE_3GA_GBR444_12BIT:
+				case TYPE_3GA_XYZ444_12BIT:
+				case TYPE_3GA_QUAD_GBR444_12BIT:
+				case TYPE_3GA_QUAD_GBR444_10BIT:
+				case TYPE_3GA_QUAD_YCBCR444_12BIT:
+				case TYPE_3GA_QUAD_YCBCR444_10BIT:
+				case TYPE_3GA_QUAD_YCBCR422_12BIT:
+				case TYPE_3GA_QUAD_XYZ444_12BIT:
+				case TYPE_12G_GBR444_12BIT:
+				case TYPE_12G_GBR444_10BIT:
+				case TYPE_12G_YCBCR444_12BIT:
+				case TYPE_12G_YCBCR444_10BIT:
+				case TYPE_12G_YCBCR422_12BIT:
+				case TYPE_12G_QUAD_GBR444_12BIT:
+				case TYPE_12G_QUAD_GBR444_10BIT:
+				case TYPE_12G_QUAD_YCBCR444_12BIT:
+				case TYPE_12G_QUAD_YCBCR444_10BIT:
 					// For the listed types the table holds the per-view count. Only the serial
 					// view doubles it, so 2900 becomes 5800 in serial and stays 2900 in the other
 					// views. Any value of display other than DISPLAY_SERIAL takes the unscaled
@@ -568,36 +568,36 @@ namespace FrameCaptureViewer
 
 			switch (sigType)
 			{
-				case 1: /* SIGNAL TYPE is SD-SDI（固定） */
-					// Type 1 halves for non-serial views with truncation. For example, 9 becomes
-					// 4.
+				case TYPE_SINGLE_SD: /* SIGNAL TYPE is SD-SDI（固定） */
+					// TYPE_SINGLE_SD halves for non-serial views with truncation. For example, 9
+					// becomes 4.
 					sampleEAV = Int32.Parse(table[index, IDX_SMPLEAV]);
 					if (display != DISPLAY_SERIAL)
 					{
 						sampleEAV = sampleEAV / 2;
 					}
 					break;
-				case 10:    // INGLE HD SDI 3G-A
-				case 11:
-				case 12:
-				case 13:
-				case 14:
-				case 22:
-				case 39:
-				case 40:
-				case 41:
-				case 42:
-				case 43:
-				case 44:
-				case 55:
-				case 56:
-				case 57:
-				case 58:
-				case 59:
-				case 63:
-				case 64:
-				case 65:
-				case 66:
+				case TYPE_3GA_YCBCR422_12BIT:    // INGLE HD SDI 3G-A
+				case TYPE_3GA_YCBCR444_10BIT:
+				case TYPE_3GA_YCBCR444_12BIT:
+				case TYPE_3GA_GBR444_10BIT:
+				case TYPE_3GA_GBR444_12BIT:
+				case TYPE_3GA_XYZ444_12BIT:
+				case TYPE_3GA_QUAD_GBR444_12BIT:
+				case TYPE_3GA_QUAD_GBR444_10BIT:
+				case TYPE_3GA_QUAD_YCBCR444_12BIT:
+				case TYPE_3GA_QUAD_YCBCR444_10BIT:
+				case TYPE_3GA_QUAD_YCBCR422_12BIT:
+				case TYPE_3GA_QUAD_XYZ444_12BIT:
+				case TYPE_12G_GBR444_12BIT:
+				case TYPE_12G_GBR444_10BIT:
+				case TYPE_12G_YCBCR444_12BIT:
+				case TYPE_12G_YCBCR444_10BIT:
+				case TYPE_12G_YCBCR422_12BIT:
+				case TYPE_12G_QUAD_GBR444_12BIT:
+				case TYPE_12G_QUAD_GBR444_10BIT:
+				case TYPE_12G_QUAD_YCBCR444_12BIT:
+				case TYPE_12G_QUAD_YCBCR444_10BIT:
 					// Serial doubles for the listed types. For example, an EAV value of 10 becomes
 					// 20.
 					if (display == DISPLAY_SERIAL)
@@ -625,9 +625,9 @@ namespace FrameCaptureViewer
 			lineMAX = Int32.Parse(table[index, IDX_LINES]);
 			// Line doubling happens only when all three conditions hold: the caller asks for it,
 			// ver is below LV5490_VERSION (so only 10 or 20 among the defined values), and the
-			// type is 9. For example, 1125 lines become 2250. Every other case returns the stored
-			// count as is.
-			if ((line_2times == true) && (ver < LV5490_VERSION) && (sigType == 9))
+			// type is TYPE_3GA_YCBCR422_10BIT. For example, 1125 lines become 2250. Every other
+			// case returns the stored count as is.
+			if ((line_2times == true) && (ver < LV5490_VERSION) && (sigType == TYPE_3GA_YCBCR422_10BIT))
 			{
 				/* INターレース垂直ライン数を倍に */
 				lineMAX = lineMAX * 2;
@@ -642,7 +642,7 @@ namespace FrameCaptureViewer
 		/// </summary>
 		public int getParams(int display, int index)
 		{
-			int @params;
+			int paramNum;
 
 			// DISPLAY_BINARY shares the value 2 with DISPLAY_S1_BINARY, and the S1 serial and
 			// component values equal the plain ones. Any unknown value falls to the default and
@@ -651,22 +651,22 @@ namespace FrameCaptureViewer
 			{
 				case DISPLAY_SERIAL:
 				case DISPLAY_S2_SERIAL:
-					@params = Int32.Parse(table[index, IDX_PARAM_DISP1]);
+					paramNum = Int32.Parse(table[index, IDX_PARAM_DISP1]);
 					break;
 				case DISPLAY_COMPONENT:
 				case DISPLAY_S2_COMPONENT:
-					@params = Int32.Parse(table[index, IDX_PARAM_DISP2]);
+					paramNum = Int32.Parse(table[index, IDX_PARAM_DISP2]);
 					break;
 				case DISPLAY_BINARY:
 				case DISPLAY_S2_BINARY:
-					@params = Int32.Parse(table[index, IDX_PARAM_DISP3]);
+					paramNum = Int32.Parse(table[index, IDX_PARAM_DISP3]);
 					break;
 				default:
-					@params = Int32.Parse(table[index, IDX_PARAM_DISP1]);
+					paramNum = Int32.Parse(table[index, IDX_PARAM_DISP1]);
 					break;
 			}
 
-			return @params;
+			return paramNum;
 		}
 		/// <summary>
 		/// Returns the raw signal type number used by all the lookups here. It throws
