@@ -457,11 +457,10 @@ namespace FrameCaptureViewer
 					{
 						m_index = i;
 						numIn = Info.getSignalType(m_index);
-						if (0x03 <= numIn && numIn <= 0x08)
+						if (TYPE_DUAL_YCBCR422_10BIT <= numIn && numIn <= TYPE_DUAL_GBR444_12BIT)
 						{
-							// Types 0x03-0x08 (the HD dual types) carry two links, so the byte
-							// count from the header is doubled. dispFileInfo halves it again for
-							// display.
+							// The HD dual types carry two links, so the byte count from the header
+							// is doubled. dispFileInfo halves it again for display.
 							m_dataSize = m_dataSize * 2;
 						}
 						get = 1;
@@ -488,7 +487,7 @@ namespace FrameCaptureViewer
 					{
 						m_index = i;
 						numIn = Info.getSignalType(m_index);
-						if (0x03 <= numIn && numIn <= 0x08 || numIn == TYPE_DUAL_XYZ444_12BIT)
+						if (TYPE_DUAL_YCBCR422_10BIT <= numIn && numIn <= TYPE_DUAL_GBR444_12BIT || numIn == TYPE_DUAL_XYZ444_12BIT)
 						{
 							m_dataSize = m_dataSize * 2;
 						}
@@ -512,7 +511,7 @@ namespace FrameCaptureViewer
 					{
 						m_index = i;
 						numIn = Info.getSignalType(m_index);
-						if (0x03 <= numIn && numIn <= 0x08 || numIn == TYPE_DUAL_XYZ444_12BIT)
+						if (TYPE_DUAL_YCBCR422_10BIT <= numIn && numIn <= TYPE_DUAL_GBR444_12BIT || numIn == TYPE_DUAL_XYZ444_12BIT)
 						{
 							m_dataSize = m_dataSize * 2;
 						}
@@ -525,72 +524,70 @@ namespace FrameCaptureViewer
 					}
 				}
 			}
-			// numIn is a TYPE_ code, and the hex ranges below are the same codes. For example,
-			// 0x09-0x0E are types 9-14 and 0x16 is TYPE_3GA_XYZ444_12BIT (22). Each group restores
-			// its own remembered display choice, so a later file of the same group opens in the
-			// last view used.
+			// Each group restores its own remembered display choice, so a later file of the same
+			// group opens in the last view used.
 			if (get == 1)
 			{
-				if ((1 == numIn) || (2 == numIn) || (0x09 <= numIn && numIn <= 0x0E) || numIn == 0x16) //SINGLE-SD, SINGLE-HD, 3G-A
+				if ((TYPE_SINGLE_SD == numIn) || (TYPE_SINGLE_HD == numIn) || (TYPE_3GA_YCBCR422_10BIT <= numIn && numIn <= TYPE_3GA_GBR444_12BIT) || numIn == TYPE_3GA_XYZ444_12BIT) //SINGLE-SD, SINGLE-HD, 3G-A
 				{
 					// The 3G-A 4:2:2 10-bit type is shown only with display 0, so a choice
 					// remembered from another member of the group is reset.
-					if (numIn == 0x09 && m_display_SINGLE01 != 0)
+					if (numIn == TYPE_3GA_YCBCR422_10BIT && m_display_SINGLE01 != 0)
 					{
 						m_display_SINGLE01 = 0;
 					}
 					m_display = m_display_SINGLE01;
 				}
-				else if (0x0F <= numIn && numIn <= 0x14 || numIn == 0x18) //3G-B-DL
+				else if (TYPE_3GB_YCBCR422_10BIT <= numIn && numIn <= TYPE_3GB_GBR444_12BIT || numIn == TYPE_3GB_XYZ444_12BIT) //3G-B-DL
 				{
 					// Link A+B is not decoded for 4:2:2 10-bit (getCelldata leaves those cells at
 					// 0), so the remembered choice falls back to 0.
-					if (numIn == 0x0F && m_display_SINGLE02 == DISPLAY_LINK_AB)
+					if (numIn == TYPE_3GB_YCBCR422_10BIT && m_display_SINGLE02 == DISPLAY_LINK_AB)
 					{
 						m_display_SINGLE02 = 0;
 					}
 					m_display = m_display_SINGLE02;
 				}
-				else if (numIn == 0x15) //3G-B 2MAP
+				else if (numIn == TYPE_3GB_2MAP_10BIT) //3G-B 2MAP
 				{
 					m_display = m_display_SINGLE03;
 				}
-				else if (0x03 <= numIn && numIn <= 0x08 || numIn == 0x17)//DUAL
+				else if (TYPE_DUAL_YCBCR422_10BIT <= numIn && numIn <= TYPE_DUAL_GBR444_12BIT || numIn == TYPE_DUAL_XYZ444_12BIT)//DUAL
 				{
 					// This is the same fallback for the HD dual 4:2:2 10-bit type.
-					if (numIn == 0x03 && m_display_HD_DUAL == DISPLAY_LINK_AB)
+					if (numIn == TYPE_DUAL_YCBCR422_10BIT && m_display_HD_DUAL == DISPLAY_LINK_AB)
 					{
 						m_display_HD_DUAL = 0;
 					}
 					m_display = m_display_HD_DUAL;
 				}
-				else if (0x19 <= numIn && numIn <= 0x1E) //3G-A_DUAL
+				else if (TYPE_3GA_DUAL_GBR444_12BIT <= numIn && numIn <= TYPE_3GA_DUAL_XYZ444_12BIT) //3G-A_DUAL
 				{
 					m_display = m_display_3GA_DUAL;
 				}
-				else if (0x1F <= numIn && numIn <= 0x24) //3G-B-DL_DUAL
+				else if (TYPE_3GB_DUAL_GBR444_12BIT <= numIn && numIn <= TYPE_3GB_DUAL_XYZ444_12BIT) //3G-B-DL_DUAL
 				{
 					m_display = m_display_3GB_DL_DUAL;
 				}
-				else if (numIn == 0x25) //3G-B-DS_DUAL
+				else if (numIn == TYPE_3GB_DS_DUAL_YCBCR422_10BIT) //3G-B-DS_DUAL
 				{
 					m_display = m_display_3GB_DS_DUAL;
 				}
-				else if (0x26 <= numIn && numIn <= 0x2C ||
+				else if (TYPE_3GA_QUAD_YCBCR422_10BIT <= numIn && numIn <= TYPE_3GA_QUAD_XYZ444_12BIT ||
 						numIn == TYPE_QUAD_YCBCR422_10BIT ||
 						numIn == TYPE_6G_YCBCR422_10BIT ||
-						(0x36 <= numIn && numIn <= TYPE_12G_YCBCR422_12BIT)) //3G-A_QUAD
+						(TYPE_12G_YCBCR422_10BIT <= numIn && numIn <= TYPE_12G_YCBCR422_12BIT)) //3G-A_QUAD
 				{
 					// The first 3G-A quad type and the first 12G type accept only display 0.
-					if (((numIn == 0x26) && (m_display_QUAD01 != 0)) || ((numIn == 0x36) && (m_display_QUAD01 != 0)))
+					if (((numIn == TYPE_3GA_QUAD_YCBCR422_10BIT) && (m_display_QUAD01 != 0)) || ((numIn == TYPE_12G_YCBCR422_10BIT) && (m_display_QUAD01 != 0)))
 					{
 						m_display_QUAD01 = 0;
 					}
 					m_display = m_display_QUAD01;
 				}
-				else if (0x2D <= numIn && numIn <= 0x33) //3G-B_QUAD
+				else if (TYPE_3GB_QUAD_YCBCR422_10BIT <= numIn && numIn <= TYPE_3GB_QUAD_XYZ444_12BIT) //3G-B_QUAD
 				{
-					if (numIn == 0x2D && m_display_QUAD02 == DISPLAY_LINK_AB)
+					if (numIn == TYPE_3GB_QUAD_YCBCR422_10BIT && m_display_QUAD02 == DISPLAY_LINK_AB)
 					{
 						m_display_QUAD02 = 0;
 					}
@@ -635,7 +632,7 @@ namespace FrameCaptureViewer
 				else
 				{
 					// データの取り込み
-					if (numIn == 0x01 || numIn == 0x02 || (numIn == 0x09 && m_version >= LV5490_VERSION))
+					if (numIn == TYPE_SINGLE_SD || numIn == TYPE_SINGLE_HD || (numIn == TYPE_3GA_YCBCR422_10BIT && m_version >= LV5490_VERSION))
 					{
 						// Single SD/HD payloads are read as stored. So is 3G-A 4:2:2 10-bit from
 						// LV5490_VERSION on.
@@ -1671,7 +1668,7 @@ namespace FrameCaptureViewer
 			// The size shown matches what was read. The HD dual sizes doubled in fileAnalize are
 			// halved back, dual 3G types were read as two blocks, and quad, 6G and 12G types as
 			// four.
-			if (0x03 <= SignalType && SignalType <= 0x08 || SignalType == TYPE_DUAL_XYZ444_12BIT) {
+			if (TYPE_DUAL_YCBCR422_10BIT <= SignalType && SignalType <= TYPE_DUAL_GBR444_12BIT || SignalType == TYPE_DUAL_XYZ444_12BIT) {
 				dlg.m_dataSize = m_dataSize/2;
 			} else if (SignalType == TYPE_3GB_DS_DUAL_YCBCR422_10BIT ||
 						(TYPE_3GA_DUAL_GBR444_12BIT <= SignalType && SignalType <= TYPE_3GA_DUAL_XYZ444_12BIT) ||
@@ -1836,7 +1833,7 @@ namespace FrameCaptureViewer
 						m_display_SINGLE03 = dlg.m_display;
 						m_display = m_display_SINGLE03;
 					}
-					else if ((0x03 <= dlg.m_type && dlg.m_type <= 0x08) ||
+					else if ((TYPE_DUAL_YCBCR422_10BIT <= dlg.m_type && dlg.m_type <= TYPE_DUAL_GBR444_12BIT) ||
 								(dlg.m_type == TYPE_DUAL_XYZ444_12BIT))
 					{
 						m_display_HD_DUAL = dlg.m_display;
