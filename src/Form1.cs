@@ -411,10 +411,7 @@ namespace FrameCaptureViewer
 				MessageBox.Show("Non Support File!", "Frame Capture Viwer", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return -1;
 			}
-			// The info block length is taken from TYPE_3GB_QUAD_YCBCR422_12BIT, which equals 50.
-			// Renumbering that type constant changes how many header bytes are read here and
-			// shifts the payload start.
-			byte[] Analize = new byte[TYPE_3GB_QUAD_YCBCR422_12BIT];
+			byte[] infoBlock;
 			ulong tmp;
 			uint format;
 			int numIn = 0;
@@ -437,13 +434,13 @@ namespace FrameCaptureViewer
 			tmp = br.ReadUInt32();
 
 			// 付加情報
-			Analize = br.ReadBytes(TYPE_3GB_QUAD_YCBCR422_12BIT);
+			infoBlock = br.ReadBytes(50);
 
 			// Colorimetry
-			m_colorimetry = (Analize[0] != 0) ? Analize[0] : -1;
+			m_colorimetry = (infoBlock[0] != 0) ? infoBlock[0] : -1;
 
 			// LV5900 : Stream Info
-			m_12G_LinkInfo = (m_version == LV5900_VERSION) ? Analize[18] : -1;
+			m_12G_LinkInfo = (m_version == LV5900_VERSION) ? infoBlock[18] : -1;
 
 			// The lookup table is split by version. Entries below TABLE_LEN serve LV5800_VERSION,
 			// matched on the 16-bit format code, and LV5770_VERSION, matched on the 32-bit
