@@ -2633,8 +2633,8 @@ namespace FrameCaptureViewer
 			}
 
 			// サイズ制限
-			if ((TYPE_3GA_DUAL_GBR444_12BIT <= type && type <= TYPE_3GB_DUAL_XYZ444_12BIT) ||
-				(TYPE_3GB_DUAL_GBR444_12BIT <= type && type <= TYPE_3GA_DUAL_XYZ444_12BIT) ||
+			if ((TYPE_3GA_DUAL_GBR444_12BIT <= type && type <= TYPE_3GA_DUAL_XYZ444_12BIT) ||
+				(TYPE_3GB_DUAL_GBR444_12BIT <= type && type <= TYPE_3GB_DUAL_XYZ444_12BIT) ||
 				(type == TYPE_QUAD_YCBCR422_10BIT) ||
 				(type == TYPE_6G_YCBCR422_10BIT) ||
 				(TYPE_3GB_QUAD_YCBCR422_10BIT <= type && type <= TYPE_3GB_QUAD_XYZ444_12BIT) ||
