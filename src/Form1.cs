@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
@@ -217,7 +216,7 @@ namespace FrameCaptureViewer
 			// フォントリスト初期化
 			String fontname = "Arial";
 			int i;
-			for (i=0;i<Enumerable.Count(FontFamily.Families);i++)
+			for (i=0;i<FontFamily.Families.Length;i++)
 			{
 				if (fontname.CompareTo(FontFamily.Families[i].Name)==0)
 				{
@@ -374,7 +373,6 @@ namespace FrameCaptureViewer
 		private int fileOpen()
 		{
 			// Returns 0 when a file was chosen, -1 on cancel and -2 if the dialog throws.
-			string filepath = "";
 			try
 			{
 				OpenFileDialog dialog = new OpenFileDialog();
@@ -387,8 +385,7 @@ namespace FrameCaptureViewer
 
 				//画面表示
 				Application.DoEvents();
-				filepath = dialog.FileName;
-				m_filepath = filepath;
+				m_filepath = dialog.FileName;
 			}
 			catch
 			{
@@ -655,7 +652,7 @@ namespace FrameCaptureViewer
 					}
 					else
 					{
-						byte[] tmpdata = new byte[30000000];
+						byte[] tmpdata;
 
 						int size = (int)(m_dataSize);
 						int scsize = (int)(m_dataSize / 2);
@@ -759,12 +756,11 @@ namespace FrameCaptureViewer
 		{
 			int SignalType = Info.getSignalType(m_index);
 			string tmp;
-			string path = filepath;
 			// Each grid row becomes one CSV line in the current orientation, with a comma after
 			// every cell including the last. Label and blank cells export 0 because their decoders
 			// leave value untouched.
 			Encoding enc = Encoding.GetEncoding("Shift_JIS");
-			StreamWriter sw = new StreamWriter(path, false, enc);
+			StreamWriter sw = new StreamWriter(filepath, false, enc);
 
 			// The writer is closed even when a decoder throws, so the file is not left open.
 			try
@@ -2314,8 +2310,6 @@ namespace FrameCaptureViewer
 			// an error when detection is on. Return codes: 0 value, 1 blank, 2-5 labels, 6 sample
 			// number, -1 error value.
 			int paramNum = Info.getParams(m_display,m_index);
-			uint format = Info.getFormat(m_index);
-			int sampleEAV = Info.getSampleEAV(m_display,m_index);
 			int sampleWidth = Info.getSampleMAX(m_display,m_index);
 			UInt16 tmpLink_A;
 			UInt16 tmpLink_B;
@@ -3418,40 +3412,40 @@ namespace FrameCaptureViewer
 				case TYPE_SINGLE_HD:
 					// 単一: HD
 					isError = (m_display == DISPLAY_COMPONENT) ?   datasetSingleComponentHD(ColumnIndex, RowIndex, ref value) :
-										datasetSingleSerialHD(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value);
+										datasetSingleSerialHD(type, 0, 0, ColumnIndex, RowIndex, ref value);
 					break;
 				case TYPE_3GA_YCBCR422_10BIT:
 					// 3G-A YUV_422
-					isError = (m_version >= LV5490_VERSION) ? datasetSingleSerialHD(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value) :
+					isError = (m_version >= LV5490_VERSION) ? datasetSingleSerialHD(type, 0, 0, ColumnIndex, RowIndex, ref value) :
 										dataset3GA60pSerial(ColumnIndex, RowIndex, ref value);
 					break;
 				case TYPE_3GA_YCBCR444_10BIT:
 				case TYPE_3GA_GBR444_10BIT:
 					// 3G-A YUV_444, RGB_444 10bit
-					isError = (m_display == DISPLAY_COMPONENT) ? dataset3GAComp10Bit(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value) :
-										dataset3GASerial(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value);
+					isError = (m_display == DISPLAY_COMPONENT) ? dataset3GAComp10Bit(type, 0, 0, ColumnIndex, RowIndex, ref value) :
+										dataset3GASerial(type, 0, 0, ColumnIndex, RowIndex, ref value);
 					break;
 				case TYPE_3GA_YCBCR422_12BIT:
 				case TYPE_3GA_YCBCR444_12BIT:
 				case TYPE_3GA_GBR444_12BIT:
 				case TYPE_3GA_XYZ444_12BIT:
 					// 3G-A YUV_422,YUV_444, RGB_444 12bit, XYZ_44412bit(4K)
-					isError = (m_display == DISPLAY_COMPONENT) ? dataset3GAComp12Bit(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value) :
-										dataset3GASerial(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value);
+					isError = (m_display == DISPLAY_COMPONENT) ? dataset3GAComp12Bit(type, 0, 0, ColumnIndex, RowIndex, ref value) :
+										dataset3GASerial(type, 0, 0, ColumnIndex, RowIndex, ref value);
 					break;
 				case TYPE_DUAL_YCBCR422_10BIT:
 				case TYPE_3GB_YCBCR422_10BIT:
 					// DUAL YUV_422, 3GB YUV_422
 					isError = (m_display == DISPLAY_LINK_AB) ? 0 :
-								datasetDualLinkAorB(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value);
+								datasetDualLinkAorB(type, 0, 0, ColumnIndex, RowIndex, ref value);
 					break;
 				case TYPE_DUAL_YCBCR444_10BIT:
 				case TYPE_DUAL_GBR444_10BIT:
 				case TYPE_3GB_YCBCR444_10BIT:
 				case TYPE_3GB_GBR444_10BIT:
 					// DUAL YUV_444, RGB_444 10bit, 3GB YUV_444, 3GB RGB_444 10bit
-					isError = (m_display == DISPLAY_LINK_AB) ? datasetDualLinkAB10BIT(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value) :
-										datasetDualLinkAorB(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value);
+					isError = (m_display == DISPLAY_LINK_AB) ? datasetDualLinkAB10BIT(type, 0, 0, ColumnIndex, RowIndex, ref value) :
+										datasetDualLinkAorB(type, 0, 0, ColumnIndex, RowIndex, ref value);
 					break;
 				case TYPE_DUAL_YCBCR422_12BIT:
 				case TYPE_DUAL_YCBCR444_12BIT:
@@ -3462,14 +3456,14 @@ namespace FrameCaptureViewer
 				case TYPE_3GB_GBR444_12BIT:
 				case TYPE_3GB_XYZ444_12BIT:
 					// DUAL YUV_422, YUV_444, RGB_444 12bit, XYZ_44412bit, 3GB YUV_422, 3GB YUV_444, 3GB RGB_444 12bit, 3GB XYZ_44412bit
-					isError = (m_display == DISPLAY_LINK_AB) ? datasetDualLinkAB12BIT(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value) :
-										datasetDualLinkAorB(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value);
+					isError = (m_display == DISPLAY_LINK_AB) ? datasetDualLinkAB12BIT(type, 0, 0, ColumnIndex, RowIndex, ref value) :
+										datasetDualLinkAorB(type, 0, 0, ColumnIndex, RowIndex, ref value);
 					break;
 				case TYPE_3GB_2MAP_10BIT:
 					// 3GB MAP
 					isError = (m_display == DISPLAY_COMPONENT || m_display == DISPLAY_S2_COMPONENT) ?
-						dataset3GB2MAPComponent(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value) :
-						dataset3GB2MAPSerial(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value);
+						dataset3GB2MAPComponent(type, 0, 0, ColumnIndex, RowIndex, ref value) :
+						dataset3GB2MAPSerial(type, 0, 0, ColumnIndex, RowIndex, ref value);
 					break;
 				case TYPE_3GA_DUAL_YCBCR444_10BIT:
 				case TYPE_3GA_DUAL_GBR444_10BIT:
@@ -3557,7 +3551,7 @@ namespace FrameCaptureViewer
 						dataset3GB2MAPSerial(type, m_12G_Dual_subNumber, m_dataSize * (ulong)m_12G_Dual_subNumber, ColumnIndex, RowIndex, ref value);
 					break;
 				default:
-					isError = datasetSingleSerialHD(type, 0, (ulong)0, ColumnIndex, RowIndex, ref value);
+					isError = datasetSingleSerialHD(type, 0, 0, ColumnIndex, RowIndex, ref value);
 					break;
 			}
 
