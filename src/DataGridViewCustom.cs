@@ -68,7 +68,6 @@ namespace FrameCaptureViewer
             // no-op.
             try
             {
-                int window_rows = DisplayRectangle.Size.Height / this.Rows[0].Height;
                 if (CurrentCell.RowIndex - FirstDisplayedScrollingRowIndex <= 0)
                 {
                     int adjusted = FirstDisplayedScrollingRowIndex % m_params;
@@ -194,7 +193,6 @@ namespace FrameCaptureViewer
         {
             try
             {
-                int window_columns = DisplayRectangle.Size.Width / (this.Columns[0].Width + GRID_LINE);
                 if (CurrentCell.ColumnIndex - FirstDisplayedScrollingColumnIndex == 0)
                 {
                     int window_param_adjusted = FirstDisplayedScrollingColumnIndex % m_params;
